@@ -71,7 +71,7 @@ namespace Windows.UI.Xaml
 
         public static Application Current { get; private set; }
 
-        private static IXamlMetadataProvider Provider => (IXamlMetadataProvider)Current;
+        internal static IXamlMetadataProvider Provider => (IXamlMetadataProvider)Current;
 
         public static void Start(ApplicationInitializationCallback callback)
         {
@@ -321,7 +321,7 @@ namespace Windows.UI.Xaml.Controls
 
         public void Navigate(Type sourcePageType)
         {
-            Content = ((IXamlMetadataProvider)Application.Current).GetXamlType(sourcePageType).ActivateInstance();
+            Content = Application.Provider.GetXamlType(sourcePageType).ActivateInstance();
         }
     }
 }
